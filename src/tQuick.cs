@@ -12,11 +12,11 @@ namespace TransferLibrary
 {
     public partial class tQuick
     {
-        private bool pex(JToken c, string e)
+        private bool pex(JToken token, string key)
         {
-            // Both null checks must run before indexing c. A key whose value is JSON null still
+            // Both null checks must run before indexing token. A key whose value is JSON null still
             // counts as present.
-            if (c != null && e != null && c[e] != null)
+            if (token != null && key != null && token[key] != null)
                 return true;
             return false;
 

@@ -6,10 +6,10 @@ namespace TransferLibrary.Tests
 {
     public class tQuickTests
     {
-        static bool Pex(JToken c, string e)
+        static bool Pex(JToken token, string key)
         {
             var pex = typeof(tQuick).GetMethod("pex", BindingFlags.NonPublic | BindingFlags.Instance);
-            return (bool)pex.Invoke(new tQuick(), new object[] { c, e });
+            return (bool)pex.Invoke(new tQuick(), new object[] { token, key });
         }
 
         [Fact]
