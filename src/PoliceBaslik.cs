@@ -1,5 +1,6 @@
 namespace TransferLibrary
-{    public class PoliceBaslik
+{
+    public class PoliceBaslik
     {
         /// <summary>
         /// Every member of this class is an int, including those whose names read like text, dates,
