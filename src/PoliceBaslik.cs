@@ -891,10 +891,6 @@ namespace TransferLibrary
             get { return _aileNo; }
             set { _aileNo = value; }
         }
-        /// <summary>
-        /// No blank line separates this property from the one above, but that has no effect on
-        /// behaviour.
-        /// </summary>
         public int Cinsiyet
         {
             get { return _cinsiyet; }
